@@ -420,8 +420,8 @@ namespace WindowsFormsApplication1
                     { R2[i] = k; i++; }
                 }
             }
+            tb_klartext.Text = tb_klartext.Text.ToUpper();
             String krt = tb_klartext.Text;
-            tb_klartext.Text.ToUpper();
             tb_Klarsubst.Clear();
             if (rB_Chiff.Checked)
             {                        //Eingabetext inicht auf glatte Fünfergruppen - ignorieren von Umlauten etc.
