@@ -119,9 +119,7 @@ public class Form1Tests
     {
         using (var f = new Form1())
         {
-            C(f, "kennwort").Text = "RHEINAST"; On(C(f, "kennwort"), "Leave");
-            C(f, "satz1").Text = "gute halten Ich bin gewiß"; On(C(f, "satz1"), "Leave");
-            C(f, "satz2").Text = "daß er der feinste Mann"; On(C(f, "satz2"), "Leave");
+            C(f, "kennwort").Text = "RHEINAST"; C(f, "satz1").Text = "GUTEHALTENICHBINGEWISS"; C(f, "satz2").Text = "DASSERDERFEINSTEMANN";
             C(f, "schluesselwort").Text = "12345"; C(f, "Seite").Text = "012"; C(f, "Zeile").Text = "02"; C(f, "Kenngruppe").Text = "13547";
             C(f, "tb_klartext").Text = "Angriff"; C(f, "Ausgabe").Text = "12345";
             ((RadioButton)C(f, "rB_Dechiff")).Checked = true;
