@@ -31,8 +31,8 @@ namespace WindowsFormsApplication1
         private static int Randomize(int NumSides)
         {
             byte[] randomNumber = new byte[1];
-            RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
-            rng.GetBytes(randomNumber);
+            using (RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider())
+                rng.GetBytes(randomNumber);
             int randomValue = Convert.ToInt32(randomNumber[0]) % (NumSides + 1);
             return randomValue;
         }
@@ -63,7 +63,7 @@ namespace WindowsFormsApplication1
 
             if (kennwort.Text.Length >= 8)
             {
-                if (!Zeichengleich(kennwort.Text))
+                if (!Zeichengleich(kennwort.Text.Replace('J', 'I')) | !System.Text.RegularExpressions.Regex.IsMatch(kennwort.Text, "^[A-Z]+$"))
                 {
                     kennwort.Clear();
                     tb_klartext.Enabled = false;
@@ -96,8 +96,8 @@ namespace WindowsFormsApplication1
                     // Walks only the 25 letters; the three symbols at index 25-27 are added
                     // unconditionally after this loop, so they always get codes 97, 98 and 99.
                     byte k = 0; byte l = 8;
-                    // l reaches exactly 25 only when all eight keyword letters are distinct
-                    // letters of All, which Zeichengleich and the J-to-I step help to ensure.
+                    // l reaches exactly 25 because the eight keyword letters are distinct letters
+                    // of All after the J-to-I step, which the check above ensures.
                     while (k < 25)
                     {
                         if (Liste[k])
@@ -392,7 +392,7 @@ namespace WindowsFormsApplication1
 
             // The same minimum lengths as the input handlers, in case the button is clicked before
             // those checks have run.
-            if (satz1.Text.Length < 15 | satz2.Text.Length < 15 | kennwort.Text.Length < 7)
+            if (satz1.Text.Length < 15 | satz2.Text.Length < 15 | kennwort.Text.Length < 8)
                 return;
             debug.Text = tb_Klarsubst.Text.Length.ToString();
             char[] A_25 = { 'A', 'B', 'C', 'D', 'E', 'F', 'G', 'H', 'I', 'K', 'L', 'M', 'N', 'O', 'P', 'Q', 'R', 'S', 'T', 'U', 'V', 'W', 'X', 'Y', 'Z' };
@@ -656,6 +656,9 @@ namespace WindowsFormsApplication1
                 Seite.Text = "";
                 Zeile.Text = "";
             }
+            Kennwort_Enter(sender, e);
+            Satz1_Enter(sender, e);
+            Satz2_EnabledChanged(sender, e);
             RB_Chiff_CheckedChanged(sender, e);
         }
 

@@ -23,12 +23,13 @@ public class Form1Tests
             Assert.Equal("8BCDFGKLMOP", Row(f, 1));
             Assert.Equal("9QUVWXYZ#,.", Row(f, 2));
         }
-        using (var f = new Form1())
-        {
-            C(f, "kennwort").Text = "RHEINASR"; On(C(f, "kennwort"), "Leave");
-            Assert.Equal("", C(f, "kennwort").Text);
-            Assert.False(C(f, "tb_klartext").Enabled);
-        }
+        foreach (var falsch in new[] { "RHEINASR", "JUPITERS", "12345678" })
+            using (var f = new Form1())
+            {
+                C(f, "kennwort").Text = falsch; On(C(f, "kennwort"), "Leave");
+                Assert.Equal("", C(f, "kennwort").Text);
+                Assert.False(C(f, "tb_klartext").Enabled);
+            }
     }
 
     [Fact]
@@ -95,18 +96,18 @@ public class Form1Tests
             ((RadioButton)C(f, "rB_Dechiff")).Checked = true;
             C(f, "tb_klartext").Text = geheim; On(C(f, "bt_codieren"), "Click");
             Assert.StartsWith("ANGRIFFAM 12 MAI,BITTEWARTEN..", C(f, "Ausgabe").Text);
+            C(f, "kennwort").Text = "RHEINAS"; On(C(f, "kennwort"), "Leave"); On(C(f, "bt_codieren"), "Click");
+            Assert.StartsWith("ANGRIFFAM 12 MAI,BITTEWARTEN..", C(f, "Ausgabe").Text);
         }
     }
 
     [Fact]
     public void Testknopf_chiffriert_und_dechiffriert_den_Testtext()
     {
-        foreach (var modus in new[] { "Test_Chiff", "Test_De" })
+        foreach (var modus in new[] { "Test_De", "Test_Chiff" })
             using (var f = new Form1())
             {
                 ((RadioButton)C(f, modus)).Checked = true; On(C(f, "bt_test"), "Click");
-                foreach (var name in new[] { "kennwort", "satz1", "satz2" })
-                    On(C(f, name), "Leave");
                 On(C(f, "bt_codieren"), "Click");
                 Assert.Equal(modus == "Test_Chiff"
                     ? "25232 88967 45926 17331 86864 81668 77824 38160 07408 36287 62368 02722 81792 18203 06193 12117 88278 23878 02611 12998 99926 08373 79930 82598 82493 16282 14235"
