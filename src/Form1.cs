@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Security.Cryptography;
+using System.Text.RegularExpressions;
 
 namespace WindowsFormsApplication1
 {
@@ -63,7 +64,7 @@ namespace WindowsFormsApplication1
 
             if (kennwort.Text.Length >= 8)
             {
-                if (!Zeichengleich(kennwort.Text.Replace('J', 'I')) | !System.Text.RegularExpressions.Regex.IsMatch(kennwort.Text, "^[A-Z]+$"))
+                if (!Zeichengleich(kennwort.Text.Replace('J', 'I')) | !Regex.IsMatch(kennwort.Text, "^[A-Z]+$"))
                 {
                     kennwort.Clear();
                     tb_klartext.Enabled = false;
