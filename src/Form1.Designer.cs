@@ -383,7 +383,7 @@ namespace WindowsFormsApplication1
             this.kennwort.Size = new System.Drawing.Size(124, 20);
             this.kennwort.TabIndex = 1;
             this.kennwort.WordWrap = false;
-            this.kennwort.Leave += new System.EventHandler(this.Kennwort_Enter);
+            this.kennwort.Leave += new System.EventHandler(this.Kennwort_Leave);
             // 
             // groupBox1
             // 
@@ -468,7 +468,7 @@ namespace WindowsFormsApplication1
             this.satz2.Size = new System.Drawing.Size(298, 20);
             this.satz2.TabIndex = 3;
             this.satz2.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePrompt;
-            this.satz2.Leave += new System.EventHandler(this.Satz2_EnabledChanged);
+            this.satz2.Leave += new System.EventHandler(this.Satz2_Leave);
             // 
             // label3
             // 
@@ -490,7 +490,7 @@ namespace WindowsFormsApplication1
             this.satz1.Size = new System.Drawing.Size(298, 20);
             this.satz1.TabIndex = 2;
             this.satz1.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
-            this.satz1.Leave += new System.EventHandler(this.Satz1_Enter);
+            this.satz1.Leave += new System.EventHandler(this.Satz1_Leave);
             // 
             // label2
             // 

@@ -14,7 +14,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		private byte[] b_subst = { 0, 1, 2, 3, 4, 5, 6, 7, 80, 81, 82, 83, 84, 85, 86, 87, 88, 89, 90, 91, 92, 93, 94, 95, 96, 97, 98, 99 };
         /// <summary>
-        /// Layout built in Kennwort_Enter: 0-7 keyword letters, 8-24 the remaining letters of the
+        /// Layout built in Kennwort_Leave: 0-7 keyword letters, 8-24 the remaining letters of the
         /// 25-letter alphabet in order, 25-27 '#', ',' and '.'.
         /// </summary>
         private char[] ch_key = new char[28];
@@ -57,7 +57,7 @@ namespace WindowsFormsApplication1
             return true;
         }
 
-        private void Kennwort_Enter(object sender, EventArgs e)
+        private void Kennwort_Leave(object sender, EventArgs e)
         {
             string All = "ABCDEFGHIKLMNOPQRSTUVWXYZ#,.";
             bool[] Liste = new bool[All.Length];
@@ -188,7 +188,7 @@ namespace WindowsFormsApplication1
             return Ausgabe.ToUpper();
         }
 
-        private void Satz1_Enter(object sender, EventArgs e)
+        private void Satz1_Leave(object sender, EventArgs e)
         {
             if (satz1.Text.Length < 1)
                 return;
@@ -208,7 +208,7 @@ namespace WindowsFormsApplication1
             satz2.Focus();
         }
 
-        private void Satz2_EnabledChanged(object sender, EventArgs e)
+        private void Satz2_Leave(object sender, EventArgs e)
         {
             if (satz2.Text.Length < 1)
                 return;
@@ -657,9 +657,9 @@ namespace WindowsFormsApplication1
                 Seite.Text = "";
                 Zeile.Text = "";
             }
-            Kennwort_Enter(sender, e);
-            Satz1_Enter(sender, e);
-            Satz2_EnabledChanged(sender, e);
+            Kennwort_Leave(sender, e);
+            Satz1_Leave(sender, e);
+            Satz2_Leave(sender, e);
             RB_Chiff_CheckedChanged(sender, e);
         }
 
