@@ -42,7 +42,7 @@ namespace WindowsFormsApplication1
         /// True when the first eight characters are pairwise distinct. Needs a text of at least 8
         /// characters; the caller checks this.
         /// </summary>
-        private bool Zeichengleich(string text)
+        private bool Zeichenverschieden(string text)
         {
             for (byte i = 0; i < 7; i++)
             {
@@ -64,7 +64,7 @@ namespace WindowsFormsApplication1
 
             if (kennwort.Text.Length >= 8)
             {
-                if (!Zeichengleich(kennwort.Text.Replace('J', 'I')) | !Regex.IsMatch(kennwort.Text, "^[A-Z]+$"))
+                if (!Zeichenverschieden(kennwort.Text.Replace('J', 'I')) | !Regex.IsMatch(kennwort.Text, "^[A-Z]+$"))
                 {
                     kennwort.Clear();
                     tb_klartext.Enabled = false;
