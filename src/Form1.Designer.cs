@@ -36,7 +36,7 @@ namespace WindowsFormsApplication1
             this.key = new System.Windows.Forms.TabPage();
             this.Kenngruppe = new System.Windows.Forms.MaskedTextBox();
             this.label9 = new System.Windows.Forms.Label();
-            this.schluesselwort = new System.Windows.Forms.MaskedTextBox();
+            this.schluesselzahl = new System.Windows.Forms.MaskedTextBox();
             this.label8 = new System.Windows.Forms.Label();
             this.l_laenge2 = new System.Windows.Forms.Label();
             this.l_laenge1 = new System.Windows.Forms.Label();
@@ -106,7 +106,7 @@ namespace WindowsFormsApplication1
             this.key.Controls.Add(this.bt_Neu);
             this.key.Controls.Add(this.Kenngruppe);
             this.key.Controls.Add(this.label9);
-            this.key.Controls.Add(this.schluesselwort);
+            this.key.Controls.Add(this.schluesselzahl);
             this.key.Controls.Add(this.label8);
             this.key.Controls.Add(this.l_laenge2);
             this.key.Controls.Add(this.l_laenge1);
@@ -151,16 +151,16 @@ namespace WindowsFormsApplication1
             this.label9.TabIndex = 23;
             this.label9.Text = "Kenngruppe:";
             // 
-            // schluesselwort
+            // schluesselzahl
             // 
-            this.schluesselwort.BeepOnError = true;
-            this.schluesselwort.Location = new System.Drawing.Point(124, 212);
-            this.schluesselwort.Mask = "00000";
-            this.schluesselwort.Name = "schluesselwort";
-            this.schluesselwort.Size = new System.Drawing.Size(41, 20);
-            this.schluesselwort.TabIndex = 6;
-            this.schluesselwort.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.schluesselwort.Leave += new System.EventHandler(this.Schluesselwort_Leave);
+            this.schluesselzahl.BeepOnError = true;
+            this.schluesselzahl.Location = new System.Drawing.Point(124, 212);
+            this.schluesselzahl.Mask = "00000";
+            this.schluesselzahl.Name = "schluesselzahl";
+            this.schluesselzahl.Size = new System.Drawing.Size(41, 20);
+            this.schluesselzahl.TabIndex = 6;
+            this.schluesselzahl.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.schluesselzahl.Leave += new System.EventHandler(this.Schluesselzahl_Leave);
             // 
             // label8
             // 
@@ -736,7 +736,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.GroupBox Tester;
         private System.Windows.Forms.RadioButton Test_De;
         private System.Windows.Forms.RadioButton Test_Chiff;
-        private System.Windows.Forms.MaskedTextBox schluesselwort;
+        private System.Windows.Forms.MaskedTextBox schluesselzahl;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.MaskedTextBox Kenngruppe;

@@ -663,9 +663,9 @@ namespace WindowsFormsApplication1
             RB_Chiff_CheckedChanged(sender, e);
         }
 
-        private void Schluesselwort_Leave(object sender, EventArgs e)
+        private void Schluesselzahl_Leave(object sender, EventArgs e)
         {
-            if (schluesselwort.Text.Length < 5 | Seite.Text.Length < 3 | Zeile.Text.Length < 2)
+            if (schluesselzahl.Text.Length < 5 | Seite.Text.Length < 3 | Zeile.Text.Length < 2)
                 return;
 
             if (rB_Chiff.Checked)
@@ -675,23 +675,23 @@ namespace WindowsFormsApplication1
                 // page (3) and line (2), without carry, modulo 10. The characters are digits
                 // because of the masks, so subtracting 96 removes two '0' offsets. Example: 7 + 5
                 // = 12 becomes 2.
-                int i = schluesselwort.Text[0] + Seite.Text[0] - 96;
+                int i = schluesselzahl.Text[0] + Seite.Text[0] - 96;
                 if (i > 9)
                     i -= 10;
                 Kenngruppe.Text += i.ToString();
-                i = schluesselwort.Text[1] + Seite.Text[1] - 96;
+                i = schluesselzahl.Text[1] + Seite.Text[1] - 96;
                 if (i > 9)
                     i -= 10;
                 Kenngruppe.Text += i.ToString();
-                i = schluesselwort.Text[2] + Seite.Text[2] - 96;
+                i = schluesselzahl.Text[2] + Seite.Text[2] - 96;
                 if (i > 9)
                     i -= 10;
                 Kenngruppe.Text += i.ToString();
-                i = schluesselwort.Text[3] + Zeile.Text[0] - 96;
+                i = schluesselzahl.Text[3] + Zeile.Text[0] - 96;
                 if (i > 9)
                     i -= 10;
                 Kenngruppe.Text += i.ToString();
-                i = schluesselwort.Text[4] + Zeile.Text[1] - 96;
+                i = schluesselzahl.Text[4] + Zeile.Text[1] - 96;
                 if (i > 9)
                     i -= 10;
                 Kenngruppe.Text += i.ToString();
@@ -701,31 +701,31 @@ namespace WindowsFormsApplication1
 
         private void Kenngruppe_Leave(object sender, EventArgs e)
         {
-            if (schluesselwort.Text.Length < 5 | Kenngruppe.Text.Length < 5)
+            if (schluesselzahl.Text.Length < 5 | Kenngruppe.Text.Length < 5)
                 return;
             if (!rB_Chiff.Checked)
             {
                 Seite.Text = "";
                 Zeile.Text = "";
-                // Reverses Schluesselwort_Leave: subtracts digit by digit modulo 10; adding 10
+                // Reverses Schluesselzahl_Leave: subtracts digit by digit modulo 10; adding 10
                 // keeps the result from going negative. Example: 2 - 7 + 10 = 5.
-                int i = 10 + Kenngruppe.Text[0] - schluesselwort.Text[0];
+                int i = 10 + Kenngruppe.Text[0] - schluesselzahl.Text[0];
                 if (i > 9)
                     i -= 10;
                 Seite.Text += i.ToString();
-                i = 10 + Kenngruppe.Text[1] - schluesselwort.Text[1];
+                i = 10 + Kenngruppe.Text[1] - schluesselzahl.Text[1];
                 if (i > 9)
                     i -= 10;
                 Seite.Text += i.ToString();
-                i = 10 + Kenngruppe.Text[2] - schluesselwort.Text[2];
+                i = 10 + Kenngruppe.Text[2] - schluesselzahl.Text[2];
                 if (i > 9)
                     i -= 10;
                 Seite.Text += i.ToString();
-                i = 10 + Kenngruppe.Text[3] - schluesselwort.Text[3];
+                i = 10 + Kenngruppe.Text[3] - schluesselzahl.Text[3];
                 if (i > 9)
                     i -= 10;
                 Zeile.Text += i.ToString();
-                i = 10 + Kenngruppe.Text[4] - schluesselwort.Text[4];
+                i = 10 + Kenngruppe.Text[4] - schluesselzahl.Text[4];
                 if (i > 9)
                     i -= 10;
                 Zeile.Text += i.ToString();
@@ -744,7 +744,7 @@ namespace WindowsFormsApplication1
             Kenngruppe.Text = "";
             Seite.Text = "";
             Zeile.Text = "";
-            schluesselwort.Text = "";
+            schluesselzahl.Text = "";
             kennwort.Text = "";
             rB_Chiff.Checked = true;
             Test_Chiff.Checked = true;

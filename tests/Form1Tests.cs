@@ -72,8 +72,8 @@ public class Form1Tests
     {
         using (var f = new Form1())
         {
-            C(f, "schluesselwort").Text = "12345"; C(f, "Seite").Text = "012"; C(f, "Zeile").Text = "02";
-            On(C(f, "schluesselwort"), "Leave");
+            C(f, "schluesselzahl").Text = "12345"; C(f, "Seite").Text = "012"; C(f, "Zeile").Text = "02";
+            On(C(f, "schluesselzahl"), "Leave");
             Assert.Equal("13547", C(f, "Kenngruppe").Text);
             ((RadioButton)C(f, "rB_Dechiff")).Checked = true;
             C(f, "Kenngruppe").Text = "24680"; On(C(f, "Kenngruppe"), "Leave");
@@ -121,11 +121,11 @@ public class Form1Tests
         using (var f = new Form1())
         {
             C(f, "kennwort").Text = "RHEINAST"; C(f, "satz1").Text = "GUTEHALTENICHBINGEWISS"; C(f, "satz2").Text = "DASSERDERFEINSTEMANN";
-            C(f, "schluesselwort").Text = "12345"; C(f, "Seite").Text = "012"; C(f, "Zeile").Text = "02"; C(f, "Kenngruppe").Text = "13547";
+            C(f, "schluesselzahl").Text = "12345"; C(f, "Seite").Text = "012"; C(f, "Zeile").Text = "02"; C(f, "Kenngruppe").Text = "13547";
             C(f, "tb_klartext").Text = "Angriff"; C(f, "Ausgabe").Text = "12345";
             ((RadioButton)C(f, "rB_Dechiff")).Checked = true;
             On(C(f, "bt_Neu"), "Click");
-            foreach (var name in new[] { "kennwort", "satz1", "satz2", "Seite", "Zeile", "schluesselwort", "Kenngruppe", "tb_klartext", "Ausgabe" })
+            foreach (var name in new[] { "kennwort", "satz1", "satz2", "Seite", "Zeile", "schluesselzahl", "Kenngruppe", "tb_klartext", "Ausgabe" })
                 Assert.Equal("", C(f, name).Text);
             Assert.True(((RadioButton)C(f, "rB_Chiff")).Checked);
         }
