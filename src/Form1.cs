@@ -34,8 +34,7 @@ namespace WindowsFormsApplication1
             byte[] randomNumber = new byte[1];
             using (RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider())
                 rng.GetBytes(randomNumber);
-            int randomValue = Convert.ToInt32(randomNumber[0]) % (NumSides + 1);
-            return randomValue;
+            return randomNumber[0] % (NumSides + 1);
         }
 
         /// <summary>
@@ -612,8 +611,7 @@ namespace WindowsFormsApplication1
             if (Spaltenzahl * Zeilenzahl < Textlen)
                 Zeilenzahl++;
 
-            int Textgrenze = DerText.Length;
-            char[] zr = new char[Textgrenze];
+            char[] zr = new char[Textlen];
             for (int i = 0; i < Spaltenzahl; i++)
             {
                 for (int j = 0; j < Zeilenzahl; j++)
@@ -630,7 +628,7 @@ namespace WindowsFormsApplication1
                 }
             }
             string zrr = "";
-            for (int i = 0; i < Textgrenze; i++)
+            for (int i = 0; i < Textlen; i++)
             {
                 zrr += zr[i];
             }
